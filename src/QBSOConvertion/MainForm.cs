@@ -13,9 +13,9 @@ namespace QBSOConvertion {
 
 		private void testConnectionButton_Click(object sender, EventArgs e) {
 			try {
-				logListBox.Items.Add("Test connection: " + (new QuickbooksImportImplService().testConnection() ? "succeeded" : "failed"));
+				AddToLog("Test connection: " + (new QuickbooksImportImplService().testConnection() ? "succeeded" : "failed"));
 			} catch (Exception ex) {
-				logListBox.Items.Add(ex.Message);
+				AddToLog(ex.Message);
 			}
 		}
 
@@ -33,12 +33,15 @@ namespace QBSOConvertion {
 		}
 
 		private void convertWorker_ProgressChanged(object sender, ProgressChangedEventArgs e) {
-			logListBox.Items.Add(e.UserState);
-			logListBox.TopIndex = logListBox.Items.Count - 1;
+			AddToLog(e.UserState);
 		}
 
 		private void convertWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
 			convertButton.Enabled = true;
+		}
+
+		private void AddToLog(object message) {
+			logListBox.TopIndex = logListBox.Items.Add(message);
 		}
 	}
 }
